@@ -45,14 +45,14 @@ public partial class MasterGUIScript : MonoBehaviour
 			//Rail textures
 			GUILayout.BeginArea(new Rect(Screen.width * 90 / 100, Screen.height * 3 / 15, Screen.width * 13 / 14, Screen.height * 13 / 14));
 			// selRailGridInt is the same field the Gun308Tan branch reads, so switching weapon
-			// keeps the rail choice. This branch handles rail indices 0 to 5. Index 6, which hides
-			// every rail, is handled only under Gun308Tan.
+			// keeps the rail choice. This branch handles rail indices 0 to 6. Index 6, which hides
+			// every rail, shares the branch of index 5.
 			selRailGridInt = GUILayout.SelectionGrid (selRailGridInt, selRailTexture, 1);	
 			GUILayout.EndArea();
 
 			// The rail index map is the same under both weapons: 0 rail13BLKG, 1 rail13TanG, 2
-			// rail12BLKG, 3 rail12TanG, 4 rail7BLKG, 5 rail7TanG. Each rail branch writes all six
-			// rails, so exactly one ends at the origin whichever rail was in view before.
+			// rail12BLKG, 3 rail12TanG, 4 rail7BLKG, 5 rail7TanG, 6 none. Each rail branch writes
+			// all six rails, so at most one ends at the origin whichever rail was in view before.
 			if(selRailGridInt == 0)
 			{	rail7TanG.transform.position = new Vector3(0,1000,0);
 				rail12TanG.transform.position = new Vector3(0,1000,0);
@@ -890,10 +890,10 @@ public partial class MasterGUIScript : MonoBehaviour
 				}//else if
 			}
 			
-			else if(selRailGridInt == 5)
-			{	rail7TanG.transform.position = new Vector3(0,0,0);
-				// Rail index 5 is rail7TanG, which the line above moves to the origin. It uses the
-				// same suffix-3 sights as rail7BLKG.
+			else if(selRailGridInt == 5 || selRailGridInt == 6)
+			{	rail7TanG.transform.position = new Vector3(0,selRailGridInt == 5 ? 0 : 1000,0);
+				// Rail index 5 is rail7TanG, which the line above moves to the origin; index 6 is no
+				// rail. Both use the same suffix-3 sights as rail7BLKG.
 				rail12TanG.transform.position = new Vector3(0,1000,0);
 				rail13TanG.transform.position = new Vector3(0,1000,0);
 				rail7BLKG.transform.position = new Vector3(0,1000,0);
@@ -1047,15 +1047,15 @@ public partial class MasterGUIScript : MonoBehaviour
 				{	buttStockBLKG.transform.position = new Vector3(0,1000,0);
 					buttStockTanG.transform.position = new Vector3(0,0,0);
 				}//else if
-			}//tan rail
+			}//tan rail or none
 		}//Gun308BLK selected
 		
 		else if(selGunGridInt == 1)
 		{	Gun308Tan.transform.position = new Vector3(0,0,0);
 			// Weapon index 1: the line above puts Gun308Tan at the origin and Gun308BLK leaves
 			// view. From here down, the rail, sight and stock mappings copy those of the Gun308BLK
-			// branch, with rail index 6 added. A change to one weapon's mapping has to be repeated
-			// in the other.
+			// branch, with rail index 6 in a branch of its own. A change to one weapon's mapping has
+			// to be repeated in the other.
 			Gun308BLK.transform.position = new Vector3(0,1000,0);
 			
 			//Rail textures

@@ -84,15 +84,18 @@ public class ShowroomTests
     }
 
     [Fact]
-    public void OnlyGun308TanHasNoRail()
+    public void TheLastRailCellTakesTheRailAwayUnderEitherWeapon()
     {
         Scene scene = new Scene();
-        // Under Gun308BLK the seventh cell matches no rail branch: the rail in view stays.
         ClickCell(scene, rail, 6);
-        Assert.Contains("rail13BLKG (0, 0, 0)", scene.InView());
-        ClickCell(scene, weapon, 1);
         Assert.DoesNotContain(scene.InView(), part => part.StartsWith("rail"));
-        Assert.Contains("frontSightM4BLKab3 (0, 0, 0.106)", scene.InView());
+        // The sight grids are still drawn with no rail.
+        ClickCell(scene, front, 3);
+        Assert.Contains("frontSight1ab3 (0, 0, 0.106)", scene.InView());
+        ClickCell(scene, weapon, 1);
+        ClickCell(scene, weapon, 0);
+        Assert.DoesNotContain(scene.InView(), part => part.StartsWith("rail"));
+        Assert.Contains("frontSight1ab3 (0, 0, 0.106)", scene.InView());
     }
 
     [Fact]
