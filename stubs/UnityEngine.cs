@@ -134,12 +134,3 @@ namespace UnityEngine
         }
     }
 }
-
-// The scripts only name this namespace in a using; a namespace reaches another assembly only
-// through a type in it, so it holds one empty type.
-namespace UnityScript.Lang
-{
-    internal static class Empty
-    {
-    }
-}
