@@ -55,7 +55,7 @@ public class ShowCaseScript : UnityEngine.MonoBehaviour
     {
         if(!this.selected)
         {
-            this.masterGUI.SetActive((false));
+            this.masterGUI.SetActive(false);
             this.selected = true;
             this.guiTexture.texture = this.selectedTexture;
         }
@@ -63,7 +63,7 @@ public class ShowCaseScript : UnityEngine.MonoBehaviour
         {
             if(this.selected)
             {
-                this.masterGUI.SetActive((true));
+                this.masterGUI.SetActive(true);
                 this.selected = false;
                 this.guiTexture.texture = this.normalTexture;
             }
