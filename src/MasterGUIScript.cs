@@ -7,7 +7,7 @@ public partial class MasterGUIScript : MonoBehaviour
 	public Texture[] selFrontSightTexture;
 
 	/// <summary>
-	/// Used as an index into selRailTexture, so it must stay within 0 to 5.
+	/// The chosen rail cell: 0 to 5 pick a rail, 6 takes the rail away.
 	/// </summary>
 	public int selRailGridInt;
 
